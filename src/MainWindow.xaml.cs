@@ -21,9 +21,9 @@ namespace WpfApplication1
             this.tileView1.ItemsSource = Enumerable.Range(0, 10);
         }
 
-        private void RadTileView_TileStateChanged(object sender, Telerik.Windows.RadRoutedEventArgs e)
+        private void RadTileView_TileStateChanged(object sender, RadRoutedEventArgs e)
         {
-            var item = e.OriginalSource as Telerik.Windows.Controls.RadTileViewItem;
+            var item = e.OriginalSource as RadTileViewItem;
             // Null when the tile holds no panel, so no message shows.
             var userControl = item.ChildrenOfType<MyUserControl>().FirstOrDefault();
 
