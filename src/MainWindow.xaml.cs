@@ -24,7 +24,7 @@ namespace WpfApplication1
         private void RadTileView_TileStateChanged(object sender, RadRoutedEventArgs e)
         {
             var item = e.OriginalSource as RadTileViewItem;
-            // Null when the tile holds no panel, so no message shows.
+            // Null when the tile holds no MyUserControl, so no message shows.
             var userControl = item.ChildrenOfType<MyUserControl>().FirstOrDefault();
 
             if (userControl != null)
